@@ -13,7 +13,7 @@ namespace SqlServerStandIn
 
 		private static readonly Regex MaxLength = new Regex(@"\(\s*MAX\s*\)", Options);
 
-		private static readonly Regex ScopeIdentity = new Regex(@"SELECT\s+CONVERT\s*\(\s*(?:Big)?Int\s*,\s*SCOPE_IDENTITY\s*\(\s*\)\s*\)", Options);
+		private static readonly Regex ScopeIdentity = new Regex(@"\bSELECT\s+CONVERT\s*\(\s*(\w+)\s*,\s*SCOPE_IDENTITY\s*\(\s*\)", Options);
 
 		private static readonly Regex Convert = new Regex(@"\bCONVERT\s*\(", Options);
 
@@ -23,8 +23,8 @@ namespace SqlServerStandIn
 		{
 			sql = IdentityKey.Replace(sql, "INTEGER PRIMARY KEY");
 			sql = MaxLength.Replace(sql, string.Empty);
-			// The ';' ends the INSERT before it, so that SQLite runs both statements.
-			sql = ScopeIdentity.Replace(sql, ";\r\nSELECT last_insert_rowid()");
+			// The identity read-back after an INSERT; the ';' ends the INSERT, so that SQLite runs both.
+			sql = ScopeIdentity.Replace(sql, ";\r\nSELECT CONVERT($1, last_insert_rowid()");
 			sql = RewriteConvert(sql);
 			return RewriteTop(sql);
 		}
