@@ -2,6 +2,7 @@ using System.Collections;
 using System.Data.Linq.Mapping;
 using System.Data.SqlClient;
 using System.Linq;
+using System.Reflection;
 using SqlServerStandIn;
 using Xunit;
 
@@ -9,16 +10,16 @@ namespace Navigator.Cyvotix.Universal.Tests
 {
 	public class OpenDatabaseTests
 	{
+		private static readonly PropertyInfo[] TableProperties = typeof(UniversalDataContext).GetProperties()
+			.Where(p => p.PropertyType.IsGenericType && p.PropertyType.GetGenericTypeDefinition() == typeof(System.Data.Linq.Table<>))
+			.ToArray();
+
 		[Fact]
 		public void EveryTableOfTheContextHasItsMapping()
 		{
 			MetaModel model = new AttributeMappingSource().GetModel(typeof(UniversalDataContext));
-			var tableProperties = typeof(UniversalDataContext).GetProperties()
-				.Where(p => p.PropertyType.IsGenericType && p.PropertyType.GetGenericTypeDefinition() == typeof(System.Data.Linq.Table<>))
-				.ToList();
-
-			Assert.Equal(53, tableProperties.Count);
-			foreach (var property in tableProperties)
+			Assert.Equal(53, TableProperties.Length);
+			foreach (PropertyInfo property in TableProperties)
 			{
 				MetaTable table = model.GetTable(property.PropertyType.GetGenericArguments()[0]);
 				Assert.NotNull(table);
@@ -68,7 +69,7 @@ namespace Navigator.Cyvotix.Universal.Tests
 				Assert.Same(mapping, mapped.Mapping.MappingSource);
 				foreach (UniversalDataContext each in new[] { context, mapped })
 				{
-					foreach (var property in typeof(UniversalDataContext).GetProperties().Where(p => p.PropertyType.Name == "Table`1"))
+					foreach (PropertyInfo property in TableProperties)
 					{
 						Assert.Empty((IEnumerable)property.GetValue(each));
 					}
