@@ -61,16 +61,24 @@ namespace SqlServerStandIn
 
 		/// <summary>
 		/// LINQ to SQL opens and closes the connection around each call, so every Open attaches
-		/// the database file again.
+		/// the database file again. An Open that can't attach it leaves the connection closed.
 		/// </summary>
 		public override void Open()
 		{
 			this.sqlite.Open();
-			using (SqliteCommand attach = this.sqlite.CreateCommand())
+			try
 			{
-				attach.CommandText = "ATTACH DATABASE @file AS dbo";
-				attach.Parameters.AddWithValue("@file", this.databaseFile);
-				attach.ExecuteNonQuery();
+				using (SqliteCommand attach = this.sqlite.CreateCommand())
+				{
+					attach.CommandText = "ATTACH DATABASE @file AS dbo";
+					attach.Parameters.AddWithValue("@file", this.databaseFile);
+					attach.ExecuteNonQuery();
+				}
+			}
+			catch
+			{
+				this.sqlite.Close();
+				throw;
 			}
 		}
 

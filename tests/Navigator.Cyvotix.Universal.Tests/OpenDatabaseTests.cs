@@ -1,6 +1,8 @@
 using System.Collections;
+using System.Data.Common;
 using System.Data.Linq.Mapping;
 using System.Data.SqlClient;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using SqlServerStandIn;
@@ -74,6 +76,19 @@ namespace Navigator.Cyvotix.Universal.Tests
 						Assert.Empty((IEnumerable)property.GetValue(each));
 					}
 				}
+			}
+		}
+
+		[Fact]
+		public void AContextWorksOnItsConnectionAfterAFailedOpen()
+		{
+			using (TestDatabase database = new TestDatabase())
+			using (SqlServerStandInConnection connection = new SqlServerStandInConnection(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName(), "Universal.db")))
+			using (UniversalDataContext context = new UniversalDataContext(connection))
+			{
+				Assert.ThrowsAny<DbException>(() => context.Sources.Count());
+				connection.ConnectionString = database.Connect().ConnectionString;
+				Assert.Equal(0, context.Sources.Count());
 			}
 		}
 	}
