@@ -39,7 +39,7 @@ namespace Navigator.Cyvotix.Universal
 		
 		private EntitySet<Beduin> _Beduins;
 		
-		private EntitySet< Binary> _Binaries;
+		private EntitySet<Binary> _Binaries;
 		
 		private EntitySet<CurrentBeduin> _CurrentBeduins;
 		
@@ -116,7 +116,7 @@ namespace Navigator.Cyvotix.Universal
             _ZigBeeSensorMeasures = new EntitySet<ZigBeeSensorMeasure>(new Action<ZigBeeSensorMeasure>(this.attach_ZigBeeSensorMeasures), new Action<ZigBeeSensorMeasure>(this.detach_ZigBeeSensorMeasures));
             _BaseMeasures = new EntitySet<BaseMeasure>(new Action<BaseMeasure>(this.attach_BaseMeasures), new Action<BaseMeasure>(this.detach_BaseMeasures));
 			_Beduins = new EntitySet<Beduin>(new Action<Beduin>(this.attach_Beduins), new Action<Beduin>(this.detach_Beduins));
-			_Binaries = new EntitySet< Binary>(new Action< Binary>(this.attach_Binaries), new Action< Binary>(this.detach_Binaries));
+			_Binaries = new EntitySet<Binary>(new Action<Binary>(this.attach_Binaries), new Action<Binary>(this.detach_Binaries));
 			_CurrentBeduins = new EntitySet<CurrentBeduin>(new Action<CurrentBeduin>(this.attach_CurrentBeduins), new Action<CurrentBeduin>(this.detach_CurrentBeduins));
 			_CurrentKDLVMeasures = new EntitySet<CurrentKDLVMeasure>(new Action<CurrentKDLVMeasure>(this.attach_CurrentKDLVMeasures), new Action<CurrentKDLVMeasure>(this.detach_CurrentKDLVMeasures));
 			_CurrentKdteMeasures = new EntitySet<CurrentKdteMeasure>(new Action<CurrentKdteMeasure>(this.attach_CurrentKdteMeasures), new Action<CurrentKdteMeasure>(this.detach_CurrentKdteMeasures));
@@ -364,7 +364,7 @@ namespace Navigator.Cyvotix.Universal
 		}
 		
 		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Source_Binary", Storage="_Binaries", ThisKey="Source_ID", OtherKey="Source_ID")]
-		public EntitySet< Binary> Binaries
+		public EntitySet<Binary> Binaries
 		{
 			get
 			{

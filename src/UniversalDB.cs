@@ -53,7 +53,7 @@ namespace Navigator.Cyvotix.Universal
             set
             {
                 // Assigning an equal value raises no events, so the entity is not marked as
-                // changed. String comparison here is by value.
+                // changed.
                 if ((this._DocumentType_ID != value))
                 {
                     // Changing must fire before the field is written so the tracker can record the

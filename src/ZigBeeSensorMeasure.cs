@@ -452,7 +452,7 @@ namespace Navigator.Cyvotix.Universal
 			}
 		}
 		
-		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Source_ZigBeeSensorMeasure", Storage="_Source", ThisKey="Source_ID", OtherKey="Source_ID", IsForeignKey		=true)]
+		[global::System.Data.Linq.Mapping.AssociationAttribute(Name="Source_ZigBeeSensorMeasure", Storage="_Source", ThisKey="Source_ID", OtherKey="Source_ID", IsForeignKey=true)]
 		public Source Source
 		{
 			get
